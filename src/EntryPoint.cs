@@ -118,6 +118,7 @@ public class EntryPoint : MonoBehaviour
         
         isrope = true;
         ropetime = 0;
+        CheckGoogleLogin();
     }
 
     SaveData LoadData()

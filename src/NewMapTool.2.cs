@@ -229,14 +229,14 @@ public partial class NewMapTool : MonoBehaviour {
                 return;
             }
 
-            // Sample rows are keyed from 1 to Count, so the loop index is offset by one.
+            // Sample rows are keyed from 0 to Count - 1, so the loop index is the key.
             for ( int i = 0; i < tdic.Count ; i++)
             {
                 //이제 x값을 지정해서 그 생성 위치를 계산한다.
 
                 List<RandomLineSample.BlockData> currline = new List<RandomLineSample.BlockData>();
 
-                tdic.TryGetValue(i + 1, out currline);
+                tdic.TryGetValue(i, out currline);
 
                 foreach (RandomLineSample.BlockData blockdata in currline)
                 {
@@ -664,14 +664,14 @@ public partial class NewMapTool : MonoBehaviour {
 
                 if (i > 0)
                 {
-                    outText.AppendLine();
+                    outText.Append("\r\n");
                 }
             }
 
             //Encoding값을 지정.
             byte[] encodedText = Encoding.UTF8.GetBytes(outText.ToString());
 
-            FtpWebRequest reqftp = (FtpWebRequest)FtpWebRequest.Create("ftp://203.0.113.10:21/SaveBlockMap3/" + str);
+            FtpWebRequest reqftp = (FtpWebRequest)FtpWebRequest.Create(m_ftpaddress + str);
             reqftp.Method = WebRequestMethods.Ftp.UploadFile;
 
             reqftp.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");

@@ -457,7 +457,7 @@ public partial class NewMapTool : MonoBehaviour {
 		{
 			#region get
 			bool file_exist = false;
-			FtpWebRequest request = (FtpWebRequest)WebRequest.Create("ftp://203.0.113.10:21/SaveBlockMap3/");
+			FtpWebRequest request = (FtpWebRequest)WebRequest.Create(m_ftpaddress);
 			request.Method = WebRequestMethods.Ftp.ListDirectory;
 			request.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
 			using (FtpWebResponse response = (FtpWebResponse)request.GetResponse()) {
@@ -481,7 +481,7 @@ public partial class NewMapTool : MonoBehaviour {
 				string filePath = Application.dataPath + "/Resources/Maps/";
 				{
 					#region get
-					FtpWebRequest request_ = (FtpWebRequest)WebRequest.Create("ftp://203.0.113.10:21/SaveBlockMap3/" + fileName_ + ".txt");
+					FtpWebRequest request_ = (FtpWebRequest)WebRequest.Create(m_ftpaddress + fileName_ + ".txt");
 					request_.Method = WebRequestMethods.Ftp.DownloadFile;
 					request_.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
 					

@@ -15,6 +15,8 @@ public partial class NewMapTool : MonoBehaviour
     public UISprite SelectedItem;
     public UISprite SelectedItem_D;
     public GameObject m_Scroll;
+    // The FTP folder that Save and Load use.
+    public string m_ftpaddress = "ftp://203.0.113.10:21/SaveBlockMap3/";
 
     public bool blocksize_big;
 

@@ -1,0 +1,6 @@
+public class GlobalVariables : Singleton<GlobalVariables>
+{
+    public void Initialize()
+    {
+    }
+}

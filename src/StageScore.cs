@@ -1,0 +1,6 @@
+public class StageScore : Singleton<StageScore>
+{
+    public void Initialize()
+    {
+    }
+}
