@@ -1,0 +1,7 @@
+using Xunit;
+
+public class MapToolTests
+{
+    [Fact]
+    public void Placeholder() { }
+}
