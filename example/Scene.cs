@@ -21,12 +21,17 @@ public abstract class Scene
         return false;
     }
 
-    /// <summary>Clicks the active, enabled button of that name, as a touch would.</summary>
+    /// <summary>
+    /// Clicks the active, enabled button of that name, or of that path's end where names repeat
+    /// (such as Group_Item2/Button), as a touch would.
+    /// </summary>
     public static bool Click(string name)
     {
         foreach (UIButton button in UnityEngine.Object.FindObjectsOfType<UIButton>())
         {
-            if (button.name == name && button.enabled)
+            string path = button.name;
+            for (Transform p = button.transform.parent; p != null; p = p.parent) path = p.name + "/" + path;
+            if ((path == name || path.EndsWith("/" + name)) && button.enabled)
             {
                 EventDelegate.Execute(button.onClick);
                 return true;

@@ -11,15 +11,9 @@ namespace GoogleMobileAds.Api
 
     public class InitializationStatus { }
 
-    public class LoadAdError
-    {
-        public string GetMessage() { return "No fill"; }
-    }
+    public class LoadAdError { }
 
-    public class Reward
-    {
-        public double Amount;
-    }
+    public class Reward { }
 
     public static class MobileAds
     {
@@ -51,7 +45,7 @@ namespace GoogleMobileAds.Api
         public void Show(Action<Reward> userRewardEarnedCallback)
         {
             shown = true;
-            userRewardEarnedCallback(new Reward { Amount = 1 });
+            userRewardEarnedCallback(new Reward());
             if (OnAdFullScreenContentClosed != null) OnAdFullScreenContentClosed();
         }
     }
@@ -61,23 +55,13 @@ namespace GoogleMobileAds.Api
         public NativeAd nativeAd;
     }
 
-    public class AdFailedToLoadEventArgs : EventArgs
-    {
-        public LoadAdError LoadAdError;
-    }
-
     public class AdLoader
     {
         public event EventHandler<NativeAdEventArgs> OnNativeAdLoaded;
-        public event EventHandler<AdFailedToLoadEventArgs> OnAdFailedToLoad;
 
         public void LoadAd(AdRequest request)
         {
-            if (MobileAds.NoFill)
-            {
-                if (OnAdFailedToLoad != null) OnAdFailedToLoad(this, new AdFailedToLoadEventArgs { LoadAdError = new LoadAdError() });
-            }
-            else if (OnNativeAdLoaded != null)
+            if (!MobileAds.NoFill && OnNativeAdLoaded != null)
             {
                 OnNativeAdLoaded(this, new NativeAdEventArgs { nativeAd = new NativeAd() });
             }

@@ -34,10 +34,6 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        public override string ToString()
-        {
-            return name + " (" + GetType().FullName + ")";
-        }
     }
 
     public class GameObject : Object

@@ -53,10 +53,7 @@ namespace UnityEngine.Purchasing
         }
     }
 
-    public class PurchaseEventArgs
-    {
-        public Product purchasedProduct;
-    }
+    public class PurchaseEventArgs { }
 
     public interface IExtensionProvider { }
 
@@ -122,7 +119,7 @@ namespace UnityEngine.Purchasing
 
             public void InitiatePurchase(Product product)
             {
-                if (approve) listener.ProcessPurchase(new PurchaseEventArgs { purchasedProduct = product });
+                if (approve) listener.ProcessPurchase(new PurchaseEventArgs());
                 else listener.OnPurchaseFailed(product, PurchaseFailureReason.PaymentDeclined);
             }
         }
