@@ -97,14 +97,7 @@ public class EventDelegate
             mCallback();
             return true;
         }
-        try
-        {
-            mMethod.Invoke(mTarget, mParameters.Select(p => (object)p.obj).ToArray());
-        }
-        catch (TargetInvocationException e)
-        {
-            System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-        }
+        Host.Invoke(mMethod, mTarget, mParameters.Select(p => (object)p.obj).ToArray());
         return true;
     }
 

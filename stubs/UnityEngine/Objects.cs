@@ -33,7 +33,6 @@ namespace UnityEngine
             }
             return found.ToArray();
         }
-
     }
 
     public class GameObject : Object
@@ -362,10 +361,15 @@ namespace UnityEngine
         internal static void Send(MonoBehaviour target, string message)
         {
             MethodInfo m = FindMethod(target.GetType(), message);
-            if (m == null) return;
+            if (m != null) Invoke(m, target, null);
+        }
+
+        /// <summary>Calls a script's method; what it throws comes out as itself, not wrapped.</summary>
+        internal static void Invoke(MethodInfo method, object target, object[] args)
+        {
             try
             {
-                m.Invoke(target, null);
+                method.Invoke(target, args);
             }
             catch (TargetInvocationException e)
             {
