@@ -41,7 +41,8 @@ public class MapToolScene : Scene
 
         Grid = Child(root, "GridContainer");
         Tool.GridContainer = Grid;
-        Tool.m_heightcnt = 20;
+        // createstage stacks up to 26 groups of 4 rows and one row more (stages above 710): 105 rows.
+        Tool.m_heightcnt = 105;
         Tool.blocksize_big = false;
         Tool.m_ftpaddress = FtpAddress;
         Tool.m_atlas = Child(root, "Atlas").AddComponent<UIAtlas>();

@@ -567,15 +567,15 @@ public partial class NewMapTool : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Draws each stored brick into the cell named by its position. Only keys from 0 to m_heightcnt
-	/// - 1 are read.
+	/// Draws each stored brick into the cell named by its position. Keys from 0 to m_heightcnt are
+	/// read.
 	/// </summary>
 	private void CreateNewMap(Dictionary<int, List<StateIn>> newdic)
 	{
 		string transName = string.Empty;
 		Transform tempcreateobj;
 		StringBuilder logstr = new StringBuilder();
-		for (int i = 0; i < m_heightcnt; i++)
+		for (int i = 0; i <= m_heightcnt; i++)
 		{
 			if (newdic.ContainsKey(i) == false)
 				continue;

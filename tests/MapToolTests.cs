@@ -43,7 +43,7 @@ public class MapToolTests
     {
         MapToolScene scene = Open();
         UIButton[] cells = scene.Grid.GetComponentsInChildren<UIButton>();
-        Assert.Equal(15 * 20, cells.Length);
+        Assert.Equal(15 * 105, cells.Length);
         MethodInfo read = typeof(NewMapTool).GetMethod("GetCoordinateName", BindingFlags.Instance | BindingFlags.NonPublic);
         foreach (UIButton cell in cells)
         {
@@ -178,8 +178,8 @@ public class MapToolTests
         Click("Btn_Brick0", "Brick_line1_1", "BtnUndo");
         Assert.Equal(new[] { "Brick_line1_1 SqureBlock_1 num=1" }, scene.Cells());
 
-        Click("Btn_Brick1", "Brick_line2_2", "Btn_Brick0_1_2", "Brick_line3_1", "BtnUndo");
-        Assert.Equal(new[] { "Brick_line1_1 SqureBlock_1 num=1", "Brick_line2_2 TriangleBlock_1 num=1" }, scene.Cells());
+        Click("Btn_Brick1", "Brick_line105_2", "Btn_Brick0_1_2", "Brick_line3_1", "BtnUndo");
+        Assert.Equal(new[] { "Brick_line1_1 SqureBlock_1 num=1", "Brick_line105_2 TriangleBlock_1 num=1" }, scene.Cells());
         Click("BtnUndo");
         Assert.Equal(2, scene.Cells().Length);
     }
@@ -260,5 +260,10 @@ public class MapToolTests
             }
         }
         Assert.True(count > 1000);
+
+        // Stage 1000 stacks the most groups; a click throws if a placed cell is missing.
+        Type("1000");
+        for (int sample = 1; sample <= 15; sample++) Click("BtnSample" + sample);
+        Assert.NotEmpty(scene.Cells());
     }
 }
