@@ -90,7 +90,7 @@ public class MapToolScene : Scene
         System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
         foreach (UIButton cell in Grid.GetComponentsInChildren<UIButton>())
         {
-            string line = Cell(cell.name);
+            string line = Cell(cell.transform);
             if (line != null) lines.Add(line);
         }
         return lines.ToArray();
@@ -99,12 +99,16 @@ public class MapToolScene : Scene
     /// <summary>What a cell shows, or null when it is empty.</summary>
     public string Cell(string name)
     {
-        Transform cell = Grid.transform.Find(name);
+        return Cell(Grid.transform.Find(name));
+    }
+
+    string Cell(Transform cell)
+    {
         UISprite body = cell.Find("Sprite_BodyS").GetComponent<UISprite>();
         if (!body.gameObject.activeSelf) return null;
         UILabel number = cell.Find("TextMesh").GetComponent<UILabel>();
         UISprite overlay = cell.Find("Sprite_Body_D").GetComponent<UISprite>();
-        string line = name + " " + body.spriteName;
+        string line = cell.name + " " + body.spriteName;
         if (number.gameObject.activeSelf) line += " num=" + number.text;
         if (overlay.gameObject.activeSelf) line += " overlay=" + overlay.spriteName;
         float z = body.transform.localRotation.eulerAngles.z;
