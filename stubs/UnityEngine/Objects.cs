@@ -358,9 +358,14 @@ namespace UnityEngine
             return null;
         }
 
+        static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
+
+        /// <summary>Calls the behaviour's message method, if its type has one; each type is looked up once.</summary>
         internal static void Send(MonoBehaviour target, string message)
         {
-            MethodInfo m = FindMethod(target.GetType(), message);
+            (Type, string) key = (target.GetType(), message);
+            MethodInfo m;
+            if (!messages.TryGetValue(key, out m)) messages[key] = m = FindMethod(key.Item1, message);
             if (m != null) Invoke(m, target, null);
         }
 
