@@ -4,6 +4,7 @@ using System.Text;
 using System.IO;
 using System.Net;
 using System;
+using System.Globalization;
 
 public partial class NewMapTool : MonoBehaviour {
 
@@ -564,22 +565,22 @@ public partial class NewMapTool : MonoBehaviour {
             }else if ( sprite.spriteName == "TriangleBlock_1" ){
                 // Triangle orientation comes back from the rotation set in createstage.
                 // eulerAngles reports -90 as 270, so both values are checked.
-                if (sprite.transform.localRotation.eulerAngles.z == 0f)
+                if (Mathf.Round(sprite.transform.localRotation.eulerAngles.z) == 0f)
                 {
                     blockT = 2 + createoffset;
                     newstate = new StateIn(blockT.ToString(), int.Parse(textMesh.text), temp.transform.position.x, temp.transform.position.y, 1, 1);
                 }
-                else if (sprite.transform.localRotation.eulerAngles.z == -90f || sprite.transform.localRotation.eulerAngles.z == 270f)
+                else if (Mathf.Round(sprite.transform.localRotation.eulerAngles.z) == -90f || Mathf.Round(sprite.transform.localRotation.eulerAngles.z) == 270f)
                 {
                     blockT = 3 + createoffset;
                     newstate = new StateIn(blockT.ToString(), int.Parse(textMesh.text), temp.transform.position.x, temp.transform.position.y, 1, 1);
                 }
-                else if (sprite.transform.localRotation.eulerAngles.z == 180f)
+                else if (Mathf.Round(sprite.transform.localRotation.eulerAngles.z) == 180f)
                 {
                     blockT = 4 + createoffset;
                     newstate = new StateIn(blockT.ToString(), int.Parse(textMesh.text), temp.transform.position.x, temp.transform.position.y, 1, 1);
                 }
-                else if (sprite.transform.localRotation.eulerAngles.z == 90f)
+                else if (Mathf.Round(sprite.transform.localRotation.eulerAngles.z) == 90f)
                 {
                     blockT = 5 + createoffset;
                     newstate = new StateIn(blockT.ToString(), int.Parse(textMesh.text), temp.transform.position.x, temp.transform.position.y, 1, 1);
@@ -656,7 +657,7 @@ public partial class NewMapTool : MonoBehaviour {
 
                 foreach (StateIn data in currlist)
                 {
-                    outText.Append(((int)data.bricktype).ToString() + "," + data.hp + "," + data.brickpos.x + "," + data.brickpos.y + "," + data.multi_x + "," + data.multi_y + " ");
+                    outText.Append(((int)data.bricktype).ToString() + "," + data.hp + "," + data.brickpos.x.ToString(CultureInfo.InvariantCulture) + "," + data.brickpos.y.ToString(CultureInfo.InvariantCulture) + "," + data.multi_x + "," + data.multi_y + " ");
                 }
 
                 // This drops the space after the last record of the row.
@@ -674,7 +675,7 @@ public partial class NewMapTool : MonoBehaviour {
             FtpWebRequest reqftp = (FtpWebRequest)FtpWebRequest.Create(m_ftpaddress + str);
             reqftp.Method = WebRequestMethods.Ftp.UploadFile;
 
-            reqftp.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+            reqftp.Credentials = new NetworkCredential(m_ftpuser, m_ftppassword);
 
             // The request length must match the encoded UTF-8 byte count, not the character count.
             reqftp.ContentLength = encodedText.Length;
@@ -693,7 +694,7 @@ public partial class NewMapTool : MonoBehaviour {
         }
         catch (Exception e)
         {
-            Debug.Log("createfile5 " + e.StackTrace);
+            Debug.Log("createfile5 " + e.Message);
             Debug.Log(e.StackTrace);
         }
 

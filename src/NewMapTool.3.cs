@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Net;
@@ -86,24 +87,24 @@ public partial class NewMapTool : MonoBehaviour {
 			}
 			else if (m_Body.spriteName == "TriangleBlock_1")
 			{
-				// Triangle facing is recognised by exact equality on the Euler z angle. -90 and
-				// 270 are both checked because eulerAngles reports -90 as 270.
-				if (m_Body.transform.localRotation.eulerAngles.z == 0)
+				// Triangle facing is recognised by the Euler z angle rounded to a whole degree. -90
+				// and 270 are both checked because eulerAngles reports -90 as 270.
+				if (Mathf.Round(m_Body.transform.localRotation.eulerAngles.z) == 0)
 				{
 					tempstate = new StateIn_Move(BrickType.Triangle_LB.ToString(), int.Parse(m_Number.text), click_object.transform.position.x,
 						click_object.transform.position.y, clickwords2[2],1,1);
 				}
-				else if (m_Body.transform.localRotation.eulerAngles.z == -90 || m_Body.transform.localRotation.eulerAngles.z == 270)
+				else if (Mathf.Round(m_Body.transform.localRotation.eulerAngles.z) == -90 || Mathf.Round(m_Body.transform.localRotation.eulerAngles.z) == 270)
 				{
 					tempstate = new StateIn_Move(BrickType.Triangle_LT.ToString(), int.Parse(m_Number.text), click_object.transform.position.x,
 						click_object.transform.position.y, clickwords2[2],1,1);
 				}
-				else if (m_Body.transform.localRotation.eulerAngles.z == 180)
+				else if (Mathf.Round(m_Body.transform.localRotation.eulerAngles.z) == 180)
 				{
 					tempstate = new StateIn_Move(BrickType.Triangle_RT.ToString(), int.Parse(m_Number.text), click_object.transform.position.x,
 						click_object.transform.position.y, clickwords2[2], 1,1);
 				}
-				else if (m_Body.transform.localRotation.eulerAngles.z == 90)
+				else if (Mathf.Round(m_Body.transform.localRotation.eulerAngles.z) == 90)
 				{
 					tempstate = new StateIn_Move(BrickType.Triangle_RB.ToString(), int.Parse(m_Number.text), click_object.transform.position.x,
 						click_object.transform.position.y, clickwords2[2], 1, 1);
@@ -196,6 +197,9 @@ public partial class NewMapTool : MonoBehaviour {
 			case BrickType.Normal:
 				m_Body.gameObject.SetActive(true);
 				m_Number.gameObject.SetActive(true);
+				// As in CreateNewMap, hp 2, 3 or 4 uses the SqureBlock_4 sprite.
+				if (tempstate_copy.hp == 2 || tempstate_copy.hp == 3 || tempstate_copy.hp == 4)
+					m_Body.spriteName = "SqureBlock_4";
 				break;
 			case BrickType.Triangle_LB:
 				m_Body.gameObject.SetActive(true);
@@ -283,10 +287,11 @@ public partial class NewMapTool : MonoBehaviour {
 					sta_sizemultiY = (int)tempstate_copy.multi_y / 46;
 					m_Body.height = 46 * sta_sizemultiY;
 				}
-				// The body is raised by 23 for each extra cell. For example, a 3-cell wall is 138
-				// tall and is offset by 46, so its lower edge stays on its own cell.
+				// The body is raised by half a cell (23, or 31 for big cells) for each extra cell.
+				// For example, a 3-cell wall is 138 tall and is offset by 46, so its lower edge
+				// stays on its own cell.
 				m_Body.transform.localPosition = new Vector3(m_Body.transform.localPosition.x,
-				                                             (23) * (sta_sizemultiY - 1),
+				                                             (blocksize_big ? 31 : 23) * (sta_sizemultiY - 1),
 				                                             m_Body.transform.localPosition.z);
 				break;
 			case BrickType.Spread:
@@ -459,7 +464,7 @@ public partial class NewMapTool : MonoBehaviour {
 			bool file_exist = false;
 			FtpWebRequest request = (FtpWebRequest)WebRequest.Create(m_ftpaddress);
 			request.Method = WebRequestMethods.Ftp.ListDirectory;
-			request.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+			request.Credentials = new NetworkCredential(m_ftpuser, m_ftppassword);
 			using (FtpWebResponse response = (FtpWebResponse)request.GetResponse()) {
 				StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.Default);
 				string responseValue = reader.ReadToEnd();
@@ -483,7 +488,7 @@ public partial class NewMapTool : MonoBehaviour {
 					#region get
 					FtpWebRequest request_ = (FtpWebRequest)WebRequest.Create(m_ftpaddress + fileName_ + ".txt");
 					request_.Method = WebRequestMethods.Ftp.DownloadFile;
-					request_.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+					request_.Credentials = new NetworkCredential(m_ftpuser, m_ftppassword);
 					
 					string[] tempsplitAllWords = null;
 					Dictionary<int, List<StateIn>> templist = new Dictionary<int, List<StateIn>>();
@@ -511,9 +516,8 @@ public partial class NewMapTool : MonoBehaviour {
 								string[] state_member = state.Split(new char[] { ',' });
 								if (state_member.Count() == 6)
 								{
-									// The parse calls use the current culture, so a comma decimal
-									// separator would split the fields differently.
-									tempstate = new StateIn(state_member[0], int.Parse(state_member[1]), float.Parse(state_member[2]), float.Parse(state_member[3]),
+									// Positions are parsed with the invariant culture, as createfile writes them.
+									tempstate = new StateIn(state_member[0], int.Parse(state_member[1]), float.Parse(state_member[2], CultureInfo.InvariantCulture), float.Parse(state_member[3], CultureInfo.InvariantCulture),
 									                        int.Parse(state_member[4]), int.Parse(state_member[5]));
 									// height is never changed in this loop, so every brick is
 									// stored under key 0.
@@ -530,7 +534,7 @@ public partial class NewMapTool : MonoBehaviour {
 								}
 								else if (state_member.Count() == 4)
 								{
-									tempstate = new StateIn(state_member[0], int.Parse(state_member[1]), float.Parse(state_member[2]), float.Parse(state_member[3]),
+									tempstate = new StateIn(state_member[0], int.Parse(state_member[1]), float.Parse(state_member[2], CultureInfo.InvariantCulture), float.Parse(state_member[3], CultureInfo.InvariantCulture),
 									                        1, 1);
 									if (templist.ContainsKey(height))
 									{
@@ -602,8 +606,8 @@ public partial class NewMapTool : MonoBehaviour {
 				m_PowerBoard.gameObject.SetActive(false);
 				m_PowerBoard.spriteName = string.Empty;
 				m_Body.transform.localRotation = Quaternion.Euler(0, 0, 0);
-				// The height here is always 46 and does not follow blocksize_big.
-				m_Body.height = 46; 
+				// The default cell height depends on blocksize_big: 62 when it is set, 46 otherwise.
+				if (blocksize_big) m_Body.height = 62; else m_Body.height = 46;
 	
 				switch (state.bricktype)
 				{

@@ -17,6 +17,9 @@ public partial class NewMapTool : MonoBehaviour
     public GameObject m_Scroll;
     // The FTP folder that Save and Load use.
     public string m_ftpaddress = "ftp://203.0.113.10:21/SaveBlockMap3/";
+    // The FTP login that Save and Load use, set with the address.
+    public string m_ftpuser = "FTP_USER";
+    public string m_ftppassword = "FTP_PASSWORD";
 
     public bool blocksize_big;
 
@@ -412,21 +415,21 @@ public partial class NewMapTool : MonoBehaviour
                 iscopyclick = true;
 
                 // Euler angles read back in the range 0 to 360, so the -90 set on placement reads
-                // as 270. Exact float comparison only matches the angles this tool sets. Any other
-                // angle keeps the previous copy rotation.
-                if (copycheck.transform.localRotation.eulerAngles.z == 0f)
+                // as 270. They are rounded to a whole degree, since a read-back angle can be a
+                // little off. Any other angle keeps the previous copy rotation.
+                if (Mathf.Round(copycheck.transform.localRotation.eulerAngles.z) == 0f)
                 {
                     copy_triangle_rotation = 2;
                 }
-                else if (copycheck.transform.localRotation.eulerAngles.z == 270f)
+                else if (Mathf.Round(copycheck.transform.localRotation.eulerAngles.z) == 270f)
                 {
                     copy_triangle_rotation = 3;
                 }
-                else if (copycheck.transform.localRotation.eulerAngles.z == 180f)
+                else if (Mathf.Round(copycheck.transform.localRotation.eulerAngles.z) == 180f)
                 {
                     copy_triangle_rotation = 4;
                 }
-                else if (copycheck.transform.localRotation.eulerAngles.z == 90f)
+                else if (Mathf.Round(copycheck.transform.localRotation.eulerAngles.z) == 90f)
                 {
                     copy_triangle_rotation = 5;
                 }
@@ -586,10 +589,10 @@ public partial class NewMapTool : MonoBehaviour
                 {
                     uisprite.height = 46 * wallline;
                 }
-                // A wall spans wallline cells. Its sprite is stretched and shifted up by 23 per
-                // extra cell, which is half a small cell. For example, wallline 3 gives a height
-                // of 138 at y=46. The offset uses 23 even in big mode.
-                uisprite.transform.localPosition = new Vector3(uisprite.transform.localPosition.x, 23 * (wallline - 1), uisprite.transform.localPosition.z);
+                // A wall spans wallline cells. Its sprite is stretched and shifted up by half a cell
+                // (23, or 31 in big mode) per extra cell. For example, wallline 3 gives a height
+                // of 138 at y=46.
+                uisprite.transform.localPosition = new Vector3(uisprite.transform.localPosition.x, (blocksize_big ? 31 : 23) * (wallline - 1), uisprite.transform.localPosition.z);
             }
             else if (SelectedItem.spriteName.Contains("Block"))
             {

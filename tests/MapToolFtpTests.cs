@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -88,6 +89,20 @@ public class MapToolFtpTests : IClassFixture<FtpServer>
         MapToolTests.Click("BtnClear");
         Assert.Empty(scene.Cells());
         MapToolTests.Click("BtnLoad");
+        Assert.Equal(placed, scene.Cells());
+
+        // A comma-decimal culture writes and reads the same file.
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            MapToolTests.Click("BtnSave", "BtnClear", "BtnLoad");
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+        Assert.StartsWith("1,26,-0.521,-0.213", File.ReadAllLines(Path.Combine(ftp.Folder, "SaveBlockMap3", "31.txt"))[0]);
         Assert.Equal(placed, scene.Cells());
     }
 

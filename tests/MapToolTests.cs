@@ -9,11 +9,12 @@ using Xunit;
 /// <summary>The map tool's editing and stage-generation jobs, through the example's scene.</summary>
 public class MapToolTests
 {
-    internal static MapToolScene Open()
+    internal static MapToolScene Open(bool big = false)
     {
         Host.Reset();
         MapToolScene scene = new MapToolScene();
         scene.Build();
+        scene.Tool.blocksize_big = big;
         Host.Frame();
         return scene;
     }
@@ -182,6 +183,11 @@ public class MapToolTests
         Assert.Equal(new[] { "Brick_line1_1 SqureBlock_1 num=1", "Brick_line105_2 TriangleBlock_1 num=1" }, scene.Cells());
         Click("BtnUndo");
         Assert.Equal(2, scene.Cells().Length);
+
+        // Big cells come back 62 tall, as placed.
+        scene = Open(true);
+        Click("Btn_Brick0", "Brick_line1_1", "Brick_line2_1", "BtnUndo");
+        Assert.Equal(new[] { "Brick_line1_1 SqureBlock_1 num=1" }, scene.Cells());
     }
 
     [Fact]
