@@ -496,8 +496,8 @@ public class GameClearPanel : Panel
         _bPacket = false;
         _rightStr = $"X20";
 
-        // Native ad colliders are disabled while the reward popup is up and re-enabled only when
-        // the popup returns Yes.
+        // Native ad colliders are disabled while the reward popup is up and re-enabled when the
+        // popup returns Yes, if a native ad is shown (native_state 1).
         NativeOnOff(false);
 
         // The popup is created once and reused on later rewards from this panel.
@@ -514,7 +514,7 @@ public class GameClearPanel : Panel
         {
             if (gameResult == MessageBox.ResultType.Yes)
             {
-                NativeOnOff(true);
+                NativeOnOff(native_state == 1);
             }
         });
 
@@ -781,7 +781,7 @@ public class GameClearPanel : Panel
             {
                 if (gameResult == MessageBox.ResultType.Yes)
                 {
-                    NativeOnOff(true);
+                    NativeOnOff(native_state == 1);
                 }
             });
 
