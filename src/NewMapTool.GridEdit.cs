@@ -19,10 +19,8 @@ public partial class NewMapTool : MonoBehaviour {
 	{
 		string[] clickwords = clicklinename.Split(new char[] { '_', });
 		int click_line = int.Parse(clickwords[1].Substring(4));
-		int click_num = int.Parse(clickwords[2]);
 		string[] movewords = movelinename.Split(new char[] { '_', });
 		int move_line = int.Parse(movewords[1].Substring(4));
-		int move_num = int.Parse(movewords[2]);
 		
 		// Each grid cell is a UIButton with three children: Sprite_BodyS (the brick body),
 		// TextMesh (the hp label) and Sprite_Body_D (the power overlay). Find returns null if a
@@ -46,7 +44,6 @@ public partial class NewMapTool : MonoBehaviour {
 	
 			string[] clickwords2 = click_object.name.Split(new char[] { '_', });
 			int click_line2 = int.Parse(clickwords2[1].Substring(4));
-			int click_num2 = int.Parse(clickwords2[2]);
 			if (click_line2 != move_line)
 				continue;
 			
@@ -158,7 +155,6 @@ public partial class NewMapTool : MonoBehaviour {
 			
 			string[] movewords2 = move_object.name.Split(new char[] { '_', });
 			int move_line2 = int.Parse(movewords2[1].Substring(4));
-			int move_num2 = int.Parse(movewords2[2]);
 			if (move_line2 != click_line)
 				continue;
 			
@@ -274,24 +270,24 @@ public partial class NewMapTool : MonoBehaviour {
 				m_Body.type = UIBasicSprite.Type.Sliced;
 				m_Number.gameObject.SetActive(false);
 				
-				int sta_sizemultiY = 46;
+				int sizeMultiY;
 				if (blocksize_big)
 				{
 					// The cell count is the stored pixel height divided by the cell height, using
 					// integer division.
-					sta_sizemultiY = (int)tempstate_copy.multi_y / 62;
-					m_Body.height = 62 * sta_sizemultiY;
+					sizeMultiY = tempstate_copy.multi_y / 62;
+					m_Body.height = 62 * sizeMultiY;
 				}
 				else
 				{
-					sta_sizemultiY = (int)tempstate_copy.multi_y / 46;
-					m_Body.height = 46 * sta_sizemultiY;
+					sizeMultiY = tempstate_copy.multi_y / 46;
+					m_Body.height = 46 * sizeMultiY;
 				}
 				// The body is raised by half a cell (23, or 31 for big cells) for each extra cell.
 				// For example, a 3-cell wall is 138 tall and is offset by 46, so its lower edge
 				// stays on its own cell.
 				m_Body.transform.localPosition = new Vector3(m_Body.transform.localPosition.x,
-				                                             (blocksize_big ? 31 : 23) * (sta_sizemultiY - 1),
+				                                             (blocksize_big ? 31 : 23) * (sizeMultiY - 1),
 				                                             m_Body.transform.localPosition.z);
 				break;
 			case BrickType.Spread:
@@ -314,7 +310,6 @@ public partial class NewMapTool : MonoBehaviour {
 	{
 		string[] clickwords = clicklinename.Split(new char[] { '_', });
 		int click_line = int.Parse(clickwords[1].Substring(4));
-		int click_num = int.Parse(clickwords[2]);
 		
 		UIButton[] list = GridContainer.GetComponentsInChildren<UIButton>();
 		foreach (UIButton click_object in list)
@@ -327,7 +322,6 @@ public partial class NewMapTool : MonoBehaviour {
 			
 			string[] clickwords2 = click_object.name.Split(new char[] { '_', });
 			int click_line2 = int.Parse(clickwords2[1].Substring(4));
-			int click_num2 = int.Parse(clickwords2[2]);
 			if (click_line2 != click_line)
 				continue;
 			
@@ -410,7 +404,6 @@ public partial class NewMapTool : MonoBehaviour {
 		string transName = string.Empty;		
 		float blockSize = 0.0745f;
 		//x
-		string text = x.ToString();
 		float calc_x = -0.521f;
 		float calc_len_x = x - calc_x;
 		// Mathf.Round snaps a slightly-off position to the nearest cell. Mathf.Round rounds halves
@@ -418,7 +411,6 @@ public partial class NewMapTool : MonoBehaviour {
 		float lastx = (Mathf.Round(calc_len_x / blockSize))+1;
 		
 		//y
-		string text2 = y.ToString();
 		float calc_y = -0.213f;
 		float calc_len_y = y - calc_y;
 		float lasty = (Mathf.Round(calc_len_y / blockSize))+1;
@@ -439,7 +431,6 @@ public partial class NewMapTool : MonoBehaviour {
 		float blockSize = 0.0745f;
 		
 		//x
-		string text = x.ToString();
 		float calc_x = -0.521f;
 		float calc_len_x = x - calc_x;
 		
@@ -483,7 +474,6 @@ public partial class NewMapTool : MonoBehaviour {
 			if (file_exist)
 			{
 				#region
-				string filePath = Application.dataPath + "/Resources/Maps/";
 				{
 					#region get
 					FtpWebRequest request_ = (FtpWebRequest)WebRequest.Create(m_ftpaddress + fileName_ + ".txt");
@@ -578,7 +568,6 @@ public partial class NewMapTool : MonoBehaviour {
 	{
 		string transName = string.Empty;
 		Transform tempcreateobj;
-		StringBuilder logstr = new StringBuilder();
 		for (int i = 0; i <= m_heightcnt; i++)
 		{
 			if (newdic.ContainsKey(i) == false)
@@ -589,7 +578,6 @@ public partial class NewMapTool : MonoBehaviour {
 				// If a position maps to no existing cell, Find returns null and the next line
 				// throws.
 				tempcreateobj = GridContainer.transform.Find(transName);
-				logstr.AppendLine("CreateNewMap33333=" + transName + ", " + state.brickpos.x + ", " + state.brickpos.y);
 				UISprite m_Body = tempcreateobj.Find("Sprite_BodyS").GetComponent<UISprite>();
 				UILabel m_Number = tempcreateobj.Find("TextMesh").GetComponent<UILabel>();
 				UISprite m_PowerBoard = tempcreateobj.Find("Sprite_Body_D").GetComponent<UISprite>();
@@ -673,10 +661,10 @@ public partial class NewMapTool : MonoBehaviour {
 					
 					// multi_y is treated as a pixel height: 92 gives 2 cells, a body 92 tall, and
 					// a raise of 23.
-					int sizeMultiY = (int)state.multi_y / 46;
+					int sizeMultiY = state.multi_y / 46;
 					m_Body.height = 46 * sizeMultiY;
 					m_Body.transform.localPosition = new Vector3(m_Body.transform.localPosition.x,
-					                                             (23) * (sizeMultiY - 1),
+					                                             23 * (sizeMultiY - 1),
 					                                             m_Body.transform.localPosition.z);
 					break;
 				case BrickType.Spread:

@@ -14,8 +14,6 @@ public partial class NewMapTool : MonoBehaviour {
 
         Transform temp;
 
-        StringBuilder felveltext = new StringBuilder();
-
         int heightcnt = 1;
 
         int _fileNameInt = 0;
@@ -26,7 +24,6 @@ public partial class NewMapTool : MonoBehaviour {
             return;
         }
 
-        int num = 1;
         int randomcnt = 0;
 
         int maxX = 2;
@@ -166,7 +163,7 @@ public partial class NewMapTool : MonoBehaviour {
 
             // Sample types outside 1 to 15 leave tdic null. An empty sample also stops the method.
             // Either way, rows placed so far stay on the grid.
-            Dictionary<int, List<RandomLineSample.BlockData>> tdic = new Dictionary<int, List<RandomLineSample.BlockData>>();
+            Dictionary<int, List<RandomLineSample.BlockData>> tdic;
 
             switch ( sampletype )
             {
@@ -235,16 +232,12 @@ public partial class NewMapTool : MonoBehaviour {
             {
                 //이제 x값을 지정해서 그 생성 위치를 계산한다.
 
-                List<RandomLineSample.BlockData> currline = new List<RandomLineSample.BlockData>();
-
-                tdic.TryGetValue(i, out currline);
+                tdic.TryGetValue(i, out List<RandomLineSample.BlockData> currline);
 
                 foreach (RandomLineSample.BlockData blockdata in currline)
                 {
                     // Each sample row goes onto the next grid row. heightcnt keeps counting across
                     // groups, so groups stack without overlap.
-                    float yLocal = m_boxPosition.GetLocalY(heightcnt, false);
-
                     coordinateName = GetCoordinateName_X(blockdata.m_x_pos, heightcnt);
                     temp = GridContainer.transform.Find(coordinateName);
                     UISprite sprite = temp.Find("Sprite_BodyS").GetComponent<UISprite>();
@@ -397,10 +390,6 @@ public partial class NewMapTool : MonoBehaviour {
     /// </summary>
     void createstage_changenum(string _fileName)
     {
-        string coordinateName = "";
-
-        StringBuilder felveltext = new StringBuilder();
-
         int heightcnt = 1;
 
         int _fileNameInt = 0;
@@ -631,10 +620,9 @@ public partial class NewMapTool : MonoBehaviour {
     /// </summary>
     private void createfile(string str)
     {
-        Vector3 temp = new Vector3(0.0f, 0.0f, 0.0f);
         // Block positions are saved in world space, so the grid is put back at its origin before
         // reading. Otherwise any scroll offset would end up in the file.
-        GridContainer.transform.localPosition = temp;
+        GridContainer.transform.localPosition = Vector3.zero;
 
         Dictionary<int, List<StateIn>> savedic;
 
@@ -688,7 +676,7 @@ public partial class NewMapTool : MonoBehaviour {
 
             using (FtpWebResponse response = (FtpWebResponse)reqftp.GetResponse())
             {
-                Debug.Log(str.ToString() + ", " + System.DateTime.Now + ", Upload : " + response.StatusDescription.ToString());
+                Debug.Log(str + ", " + System.DateTime.Now + ", Upload : " + response.StatusDescription);
             }
 
         }

@@ -62,19 +62,17 @@ public partial class NewMapTool : MonoBehaviour
     {
         // The height is scaled to keep the screen's aspect ratio at a fixed width of 720. For
         // example, a 1080x1920 screen gives 720x1280.
-        float targetheight = 720 / ((float)Screen.width / (float)Screen.height);
+        float targetheight = 720 / ((float)Screen.width / Screen.height);
         Screen.SetResolution(720, (int)targetheight, true);
 
-        // -1 is Unity's SleepTimeout.NeverSleep. The screen stays on while editing.
-        Screen.sleepTimeout = -1;
+        // The screen stays on while editing.
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
     }
 
     void Start()
     {
         m_boxPosition = new BoxPosition();
 
-        int height = 1;
-        int width = 2;
         int max = 16;
 
         if (blocksize_big)
@@ -86,16 +84,12 @@ public partial class NewMapTool : MonoBehaviour
             max = 16;
         }
 
-        for (int i = 1; i <= m_heightcnt; i++)
+        for (int height = 1; height <= m_heightcnt; height++)
         {
-            height = i;
-
             // Columns run from 1 to max-1, so a row has 15 small cells or 11 big cells. The
             // multi-block fills on click rely on a cap of 15 and on a missing name to stop.
-            for (int i2 = 1; i2 < max; i2++)
+            for (int width = 1; width < max; width++)
             {
-                width = i2;
-
                 string name = "Brick_line" + height + "_" + width;
 
                 GameObject child = new GameObject();
@@ -112,8 +106,6 @@ public partial class NewMapTool : MonoBehaviour
                 child.transform.localPosition = new Vector3(_y, _x);
                 child.transform.localScale = Vector3.one;
                 child.layer = 5;
-
-                UIButton childbtn = child.GetComponent<UIButton>();
 
                 child.AddComponent<BoxCollider>();
                 BoxCollider boxcollider = child.GetComponent<BoxCollider>();
@@ -147,34 +139,30 @@ public partial class NewMapTool : MonoBehaviour
             }
         }
 
-        UIButton[] objGridBtn = null;
-        objGridBtn = GridContainer.GetComponentsInChildren<UIButton>();
+        UIButton[] objGridBtn = GridContainer.GetComponentsInChildren<UIButton>();
 
         // One EventDelegate is shared by all grid buttons. Its parameters are overwritten on each
         // pass of the loop. Each click still gets its own cell only if EventDelegate.Add stores a
         // separate copy per button.
-        EventDelegate fn = new EventDelegate(gameObject.GetComponent<NewMapTool>(), "onBtnEvent");
+        EventDelegate fn = new EventDelegate(this, "onBtnEvent");
         foreach (UIButton btn in objGridBtn)
         {
             fn.parameters[0] = MakeParameter(btn.gameObject, typeof(GameObject));
             fn.parameters[1] = MakeParameter(btn, typeof(UIButton));
-            EventDelegate.Add(btn.GetComponent<UIButton>().onClick, fn);
+            EventDelegate.Add(btn.onClick, fn);
         }
 
         // This also collects every UIButton under the tool itself. If the grid container sits
         // under this object, grid cells would get the make handler as well.
         UIButton[] objMakeBtn = transform.GetComponentsInChildren<UIButton>();
 
-        EventDelegate fn2 = new EventDelegate(gameObject.GetComponent<NewMapTool>(), "onBtnEvent_Make");
-
-        System.Text.StringBuilder sb = new System.Text.StringBuilder();
+        EventDelegate fn2 = new EventDelegate(this, "onBtnEvent_Make");
 
         foreach (UIButton btn in objMakeBtn)
         {
-            sb.AppendLine(btn.gameObject.name);
             fn2.parameters[0] = MakeParameter(btn.gameObject, typeof(GameObject));
             fn2.parameters[1] = MakeParameter(btn, typeof(UIButton));
-            EventDelegate.Add(btn.GetComponent<UIButton>().onClick, fn2);
+            EventDelegate.Add(btn.onClick, fn2);
         }
 
         isselecteditem = false;
@@ -342,8 +330,7 @@ public partial class NewMapTool : MonoBehaviour
         {
             DeleteLine(_obj.name);
 
-            Dictionary<int, List<StateIn>> currentblock = new Dictionary<int, List<StateIn>>();
-            savecurrentblock(out currentblock);
+            savecurrentblock(out Dictionary<int, List<StateIn>> currentblock);
             m_tempsavemap.SetUndoData(currentblock);
 
             return;
@@ -364,8 +351,7 @@ public partial class NewMapTool : MonoBehaviour
             {
                 MoveLine(_obj.name, moveline_before);
 
-                Dictionary<int, List<StateIn>> currentblock = new Dictionary<int, List<StateIn>>();
-                savecurrentblock(out currentblock);
+                savecurrentblock(out Dictionary<int, List<StateIn>> currentblock);
                 m_tempsavemap.SetUndoData(currentblock);
             }
 
@@ -495,8 +481,7 @@ public partial class NewMapTool : MonoBehaviour
                 }
             }
 
-            Dictionary<int, List<StateIn>> currentblock = new Dictionary<int, List<StateIn>>();
-            savecurrentblock(out currentblock);
+            savecurrentblock(out Dictionary<int, List<StateIn>> currentblock);
             m_tempsavemap.SetUndoData(currentblock);
 
             return;
@@ -540,8 +525,7 @@ public partial class NewMapTool : MonoBehaviour
                 }
             }
 
-            Dictionary<int, List<StateIn>> currentblock = new Dictionary<int, List<StateIn>>();
-            savecurrentblock(out currentblock);
+            savecurrentblock(out Dictionary<int, List<StateIn>> currentblock);
             m_tempsavemap.SetUndoData(currentblock);
 
             return;
@@ -808,8 +792,7 @@ public partial class NewMapTool : MonoBehaviour
 
         // Every grid edit ends by taking a full snapshot for undo. Delete, move and copy take
         // their own snapshot and then return early.
-        Dictionary<int, List<StateIn>> currentblock2 = new Dictionary<int, List<StateIn>>();
-        savecurrentblock(out currentblock2);
+        savecurrentblock(out Dictionary<int, List<StateIn>> currentblock2);
         m_tempsavemap.SetUndoData(currentblock2);
     }
 
