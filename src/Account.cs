@@ -44,13 +44,13 @@ public class Account : Singleton<Account>
     }
 
     /// <summary>The last stage; the map tool's stage range ends here too.</summary>
-    public int GetMaxState()
+    public int GetMaxStage()
     {
         return 1000;
     }
 
     /// <summary>Stars that fill the reward gauge once.</summary>
-    public int GetRewardStart()
+    public int GetRewardStar()
     {
         return 5;
     }

@@ -15,7 +15,7 @@ public class EntryPoint : MonoBehaviour
 
         // Height that keeps the device aspect ratio at a fixed width of 720, e.g. 1080x1920 gives
         // 0.5625 and 720 / 0.5625 = 1280.
-        float ratio = 720f / ((float)Screen.width / (float)Screen.height);
+        float ratio = 720f / ((float)Screen.width / Screen.height);
 
         Screen.SetResolution(720, (int)ratio, true);
         // Stops the screen dimming or locking while the game is open.
@@ -35,9 +35,6 @@ public class EntryPoint : MonoBehaviour
             {
                 FirebaseAnalytics.LogEvent(FirebaseAnalytics.EventLogin);
             }
-            else
-            {
-            }
         });
 
         // Fallback language, used if the locale lookup below changes nothing.
@@ -45,7 +42,7 @@ public class EntryPoint : MonoBehaviour
 
         
         AndroidJavaClass jc = new AndroidJavaClass("java.util.Locale");
-        AndroidJavaObject locale = (AndroidJavaObject)jc.CallStatic<AndroidJavaObject>("getDefault");
+        AndroidJavaObject locale = jc.CallStatic<AndroidJavaObject>("getDefault");
 
         string languageCode = locale.Call<string>("getLanguage");
         string countryCode = locale.Call<string>("getCountry");
@@ -114,7 +111,7 @@ public class EntryPoint : MonoBehaviour
         AppsFlyer.createValidateInAppListener("AppsFlyerTrackerCallbacks", "onInAppBillingSuccess", "onInAppBillingFailure");
         StageScore.Instance.Initialize();
 
-        SaveData sd = LoadData();
+        LoadData();
         
         isrope = true;
         ropetime = 0;

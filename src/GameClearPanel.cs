@@ -35,7 +35,6 @@ public class GameClearPanel : Panel
     private UISprite AdBtn_back;
     private UISprite AdBtn_icon;
 
-    public GameClearPanel() { }
     protected override void Awake()
     {
         base.Awake();
@@ -62,10 +61,10 @@ public class GameClearPanel : Panel
         AdBtn_back = this.transform.Find("Group_Content/Button_AD/Background").GetComponent<UISprite>();
         AdBtn_icon = this.transform.Find("Group_Content/Button_AD/icon").GetComponent<UISprite>();
 
-        mode_name = transform.transform.Find("Group_Content/ModeName").GetComponent<UILabel>();
+        mode_name = transform.Find("Group_Content/ModeName").GetComponent<UILabel>();
         mode_score = ModeEtc.transform.Find("ModeTxt2").GetComponent<UILabel>();
 
-        mode_name2 = transform.transform.Find("Group_Content/ModeName2").gameObject;
+        mode_name2 = transform.Find("Group_Content/ModeName2").gameObject;
     }
 
     /// <summary>
@@ -135,23 +134,23 @@ public class GameClearPanel : Panel
                 ClearImg.SetActive(true);
                 FailImg.SetActive(false);
                 nextbtn.gameObject.SetActive(true);
-                homebtn.transform.transform.localPosition = new Vector3(-245, homebtn.transform.transform.localPosition.y, homebtn.transform.transform.localPosition.z);
-                replaybtn.transform.transform.localPosition = new Vector3(-35, replaybtn.transform.transform.localPosition.y, replaybtn.transform.transform.localPosition.z);
+                homebtn.transform.localPosition = new Vector3(-245, homebtn.transform.localPosition.y, homebtn.transform.localPosition.z);
+                replaybtn.transform.localPosition = new Vector3(-35, replaybtn.transform.localPosition.y, replaybtn.transform.localPosition.z);
             }
             else
             {
                 ClearImg.SetActive(false);
                 FailImg.SetActive(true);
                 nextbtn.gameObject.SetActive(false);
-                homebtn.transform.transform.localPosition = new Vector3(-125, homebtn.transform.transform.localPosition.y, homebtn.transform.transform.localPosition.z);
-                replaybtn.transform.transform.localPosition = new Vector3(125, replaybtn.transform.transform.localPosition.y, replaybtn.transform.transform.localPosition.z);
+                homebtn.transform.localPosition = new Vector3(-125, homebtn.transform.localPosition.y, homebtn.transform.localPosition.z);
+                replaybtn.transform.localPosition = new Vector3(125, replaybtn.transform.localPosition.y, replaybtn.transform.localPosition.z);
             }
         }
         else if (_gamemode == 1)
         {
             nextbtn.gameObject.SetActive(false);
-            homebtn.transform.transform.localPosition = new Vector3(-125, homebtn.transform.transform.localPosition.y, homebtn.transform.transform.localPosition.z);
-            replaybtn.transform.transform.localPosition = new Vector3(125, replaybtn.transform.transform.localPosition.y, replaybtn.transform.transform.localPosition.z);
+            homebtn.transform.localPosition = new Vector3(-125, homebtn.transform.localPosition.y, homebtn.transform.localPosition.z);
+            replaybtn.transform.localPosition = new Vector3(125, replaybtn.transform.localPosition.y, replaybtn.transform.localPosition.z);
             ModeEtc.SetActive(true);
             mode_name2.SetActive(false);
             mode_name.transform.localPosition = new Vector3(-200, mode_name.transform.localPosition.y, mode_name.transform.localPosition.z);
@@ -161,8 +160,8 @@ public class GameClearPanel : Panel
         else if (_gamemode == 2)
         {
             nextbtn.gameObject.SetActive(false);
-            homebtn.transform.transform.localPosition = new Vector3(-125, homebtn.transform.transform.localPosition.y, homebtn.transform.transform.localPosition.z);
-            replaybtn.transform.transform.localPosition = new Vector3(125, replaybtn.transform.transform.localPosition.y, replaybtn.transform.transform.localPosition.z);
+            homebtn.transform.localPosition = new Vector3(-125, homebtn.transform.localPosition.y, homebtn.transform.localPosition.z);
+            replaybtn.transform.localPosition = new Vector3(125, replaybtn.transform.localPosition.y, replaybtn.transform.localPosition.z);
             ModeEtc.SetActive(true);
             mode_name2.SetActive(false);
             mode_name.transform.localPosition = new Vector3(-200, mode_name.transform.localPosition.y, mode_name.transform.localPosition.z);
@@ -170,7 +169,7 @@ public class GameClearPanel : Panel
             mode_score.text = clearscore.ToString();
         }
 
-        Singleton<Account>.Instance.MYNGUIDebug($"ProcessGetReward = 시작");
+        Singleton<Account>.Instance.MYNGUIDebug("ProcessGetReward = 시작");
         if (Singleton<Account>.Instance.ADFREEBUY)
         {
             adfreebtn.gameObject.SetActive(false);
@@ -239,7 +238,7 @@ public class GameClearPanel : Panel
         // Started by name so the gauge coroutine runs alongside the rest of Open; the log on the
         // next line prints before any star animation finishes.
         StartCoroutine("ProcessGetReward");
-        Singleton<Account>.Instance.MYNGUIDebug($"ProcessGetReward = 통과");
+        Singleton<Account>.Instance.MYNGUIDebug("ProcessGetReward = 통과");
 
         Singleton<Account>.Instance.MYNGUIDebug($"AdMgr.Instance.nativeAd = {Singleton<AdMgr>.Instance.nativeAd}");
         // Native ad views are shown only when an ad is loaded and ad-free is not owned.
@@ -290,7 +289,7 @@ public class GameClearPanel : Panel
     IEnumerator ProcessGetReward()
     {
         Singleton<Account>.Instance.MYNGUIDebug("ProcessGetReward = 들어옴 " + _gamemode);
-        int _rewardstar = Singleton<Account>.Instance.GetRewardStart();
+        int _rewardstar = Singleton<Account>.Instance.GetRewardStar();
         if(_gamemode == 0)
         {
             int currentgage = beforestarcount;
@@ -298,7 +297,7 @@ public class GameClearPanel : Panel
             Singleton<Account>.Instance.MyLOG("ProcessGetReward = "+currentgage+", "+_rewardstar+", "+addclearstar);
             // Gauge is 500 units wide for a full reward cycle, so each star adds 500/_rewardstar
             // units; with _rewardstar = 5 and beforestarcount = 3 the bar starts at 300. The value
-            // from GetRewardStart is used as a divisor in every gauge update below, so it must be
+            // from GetRewardStar is used as a divisor in every gauge update below, so it must be
             // greater than zero.
             star_GageInner.width = (int)(currentgage * (500.0F / _rewardstar));
             if (!iscleared)
@@ -311,9 +310,9 @@ public class GameClearPanel : Panel
                 // has been set to zero on the result screen.
                 yield return new WaitForSecondsRealtime(0.3f);
 
-                Vector3 effectstart = new Vector3(Star1.transform.position.x, Star1.transform.position.y, Star1.transform.position.z);
-                Vector3 effectstart2 = new Vector3(Star2.transform.position.x, Star2.transform.position.y, Star2.transform.position.z);
-                Vector3 effectstart3 = new Vector3(Star3.transform.position.x, Star3.transform.position.y, Star3.transform.position.z);
+                Vector3 effectstart = Star1.transform.position;
+                Vector3 effectstart2 = Star2.transform.position;
+                Vector3 effectstart3 = Star3.transform.position;
 
                 // The effect is parented to this panel and stopped once the star sprite shows, so
                 // each star appears 0.2s after its burst begins.
@@ -494,7 +493,7 @@ public class GameClearPanel : Panel
         _x = 116;
         _y = 84;
         _bPacket = false;
-        _rightStr = $"X20";
+        _rightStr = "X20";
 
         // Native ad colliders are disabled while the reward popup is up and re-enabled when the
         // popup returns Yes, if a native ad is shown (native_state 1).
@@ -532,12 +531,12 @@ public class GameClearPanel : Panel
         // stage keeps the same stage number.
         if (iscleared)
         {
-            if (Singleton<Account>.Instance.Select_StageNum < Singleton<Account>.Instance.GetMaxState())
+            if (Singleton<Account>.Instance.Select_StageNum < Singleton<Account>.Instance.GetMaxStage())
             {
                 Singleton<Account>.Instance.Select_StageNum++;
                 isclose = false;
             }
-            else if (Singleton<Account>.Instance.Select_StageNum == Singleton<Account>.Instance.GetMaxState())
+            else if (Singleton<Account>.Instance.Select_StageNum == Singleton<Account>.Instance.GetMaxStage())
             {
                 isclose = true;
             }
@@ -764,7 +763,7 @@ public class GameClearPanel : Panel
             _x = 116;
             _y = 84;
             _bPacket = false;
-            _rightStr = $"X20";
+            _rightStr = "X20";
 
             NativeOnOff(false);
 
@@ -836,9 +835,9 @@ public class GameClearPanel : Panel
     /// Bundle 1 adds 2000 gems and 3 each of thunder, plus and delete-line items. Bundle 2 adds
     /// 7000 gems and 3 each of power, lineup and move-ball items. Other values grant nothing.
     /// </summary>
-    void IncreasePackage(int coin)
+    void IncreasePackage(int package)
     {
-        if (coin == 1)
+        if (package == 1)
         {
             Singleton<Account>.Instance.MyJewel = Singleton<Account>.Instance.MyJewel + 2000;
             Singleton<Account>.Instance.ThunderBallCount += 3;
@@ -847,7 +846,7 @@ public class GameClearPanel : Panel
             Singleton<Account>.Instance.m_shopbuyjewel = true;
             SaveDataUtility.Save();
         }
-        else if (coin == 2)
+        else if (package == 2)
         {
             Singleton<Account>.Instance.MyJewel = Singleton<Account>.Instance.MyJewel + 7000;
             Singleton<Account>.Instance.PowerBallCount += 3;

@@ -266,7 +266,7 @@ public class GameTests : IDisposable
     public void NextStopsAtTheLastStage()
     {
         Start();
-        Ac.Select_StageNum = Ac.GetMaxState() - 1;
+        Ac.Select_StageNum = Ac.GetMaxStage() - 1;
         Result("3 1 true 0 0 999 0");
         Scene.Click("Button_Next");
         Assert.Equal(1000, Ac.Select_StageNum);
